@@ -2,17 +2,17 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 public partial class StoryScene:MonoBehaviour{
+	public GameObject[] storyImage;
+	public GameObject loading;
 	public int currentIndex = 0;
 
 	public void OnClickNext() {
 		gameObject.GetComponent<AudioSource> ().Play ();
 
-		for (int i = 0; i < storyImage.Length; i++) {
-			storyImage [i].SetActive (false);
-		}
-		// Every page is hidden before this check, so on the last page the loading screen appears
-		// over no story image.
 		if (currentIndex < storyImage.Length - 1) {
+			for (int i = 0; i < storyImage.Length; i++) {
+				storyImage [i].SetActive (false);
+			}
 			currentIndex += 1;
 			storyImage [currentIndex].SetActive (true);
 		}
@@ -23,10 +23,10 @@ public partial class StoryScene:MonoBehaviour{
 	public void OnClickPrev() {
 		gameObject.GetComponent<AudioSource> ().Play ();
 
-		for (int i = 0; i < storyImage.Length; i++) {
-			storyImage [i].SetActive (false);
-		}
 		if (currentIndex > 0 ) {
+			for (int i = 0; i < storyImage.Length; i++) {
+				storyImage [i].SetActive (false);
+			}
 			currentIndex -= 1;
 			storyImage [currentIndex].SetActive (true);
 		}
